@@ -1,0 +1,45 @@
+using EntityStates.Commando.CommandoWeapon;
+using UnityEngine;
+using RoR2;
+using UnityEngine.Networking;
+using RoR2.Projectile;
+
+namespace DoomEnemies.States.Imp
+{
+    /// <summary>
+    /// Fires a fireball from the Muzzle child at 5x damage, for example 50 at damageStat 10.
+    /// </summary>
+    public class MissileState : BaseActorState
+    {
+        public GameObject prefab
+        {
+            get => Main.bundle.LoadAsset<GameObject>("ImpFireball.prefab");
+        }
+
+        public override void OnEnter()
+        {
+            base.OnEnter();
+            controller.SetNextAnimation(AnimationType.Missile);
+        }
+
+        public override void FixedUpdate()
+        {
+            base.FixedUpdate();
+            characterDirection.forward = GetAimRay().direction;
+        }
+
+        public override void OnAnimationEvent(AnimationType type)
+        {
+            FireProjectileInfo fireProjectileInfo = new FireProjectileInfo();
+            fireProjectileInfo.damage = damageStat * 5;
+            fireProjectileInfo.crit = RollCrit();
+            fireProjectileInfo.position = FindModelChild("Muzzle").position;
+            fireProjectileInfo.owner = base.gameObject;
+            fireProjectileInfo.rotation = Util.QuaternionSafeLookRotation(GetAimRay().direction);
+            fireProjectileInfo.projectilePrefab = prefab;
+            ProjectileManager.instance.FireProjectile(fireProjectileInfo);
+
+            outer.SetNextStateToMain();
+        }
+    }
+}
