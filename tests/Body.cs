@@ -80,6 +80,11 @@ namespace DoomEnemies.Tests
         public void RunToMain(EntityState state)
         {
             machine.SetNextState(state);
+            TickToMain();
+        }
+
+        public void TickToMain()
+        {
             for (int tick = 0; tick < 100; tick++)
             {
                 Tick();
