@@ -5,6 +5,7 @@ using EntityStates;
 using RoR2;
 using RoR2.Projectile;
 using UnityEngine;
+using UnityEngine.Networking;
 
 new GameObject("BepInEx_Manager").AddComponent<Main>();
 
@@ -13,6 +14,7 @@ imp.AddComponent<CharacterBody>().damage = 10f;
 InputBankTest inputBank = imp.AddComponent<InputBankTest>();
 inputBank.aimDirection = Vector3.forward;
 imp.AddComponent<CharacterDirection>();
+imp.AddComponent<NetworkIdentity>();
 
 GameObject model = new GameObject("mdlImp");
 imp.AddComponent<ModelLocator>().modelTransform = model.transform;

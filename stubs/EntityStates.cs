@@ -3,6 +3,7 @@
 using System;
 using RoR2;
 using UnityEngine;
+using UnityEngine.Networking;
 
 namespace EntityStates
 {
@@ -25,6 +26,7 @@ namespace EntityStates
         protected CharacterDirection characterDirection => outer.GetComponent<CharacterDirection>();
         protected InputBankTest inputBank => outer.GetComponent<InputBankTest>();
         protected Rigidbody rigidbody => outer.GetComponent<Rigidbody>();
+        protected bool isAuthority => outer.GetComponent<NetworkIdentity>()?.hasAuthority == true;
 
         public virtual void OnEnter() { }
 

@@ -199,6 +199,12 @@ namespace UnityEngine
 
 namespace UnityEngine.Networking
 {
-    /// <summary>The mod names this namespace but uses none of its members.</summary>
-    public static class NetworkServer { }
+    /// <summary>
+    /// Marks a networked object. Every peer runs its own copy; only the copy with authority (the
+    /// host's, for the game's monsters) acts for all of them. A client's copy sets this to false.
+    /// </summary>
+    public class NetworkIdentity : Component
+    {
+        public bool hasAuthority = true;
+    }
 }

@@ -1,8 +1,10 @@
 using System;
+using System.Linq;
 using EntityStates;
 using RoR2;
 using RoR2.Projectile;
 using UnityEngine;
+using UnityEngine.Networking;
 using Xunit;
 
 namespace DoomEnemies.Tests
@@ -44,6 +46,27 @@ namespace DoomEnemies.Tests
             Assert.Equal(Body.position, fired.origin);
             Body.AssertNear(Body.aim, fired.aimVector);
             Assert.Same(body.gameObject, fired.owner);
+        }
+
+        [Theory]
+        [InlineData(typeof(States.Imp.MissileState))]
+        [InlineData(typeof(States.Baron.MissileState))]
+        [InlineData(typeof(States.Cacodemon.MissileState))]
+        [InlineData(typeof(States.Cyberdemon.MissileState))]
+        [InlineData(typeof(States.Revenant.MissileState))]
+        [InlineData(typeof(States.Chaingunner.MissileState))]
+        [InlineData(typeof(States.Spider.MissileState))]
+        [InlineData(typeof(States.Archvile.MissileState))]
+        [InlineData(typeof(States.Icon.Spawn))]
+        public void AClientsCopyOfTheBodyFiresNothing(Type state)
+        {
+            body.gameObject.GetComponent<NetworkIdentity>().hasAuthority = false;
+            body.controller.animations.Single(animation => animation.type == AnimationType.Missile).frameTime = 0.4f;
+
+            body.RunToMain((EntityState)Activator.CreateInstance(state));
+
+            Assert.Empty(ProjectileManager.instance.fired);
+            Assert.Empty(BulletAttack.fired);
         }
 
         [Fact]

@@ -3,6 +3,7 @@ using EntityStates;
 using RoR2;
 using RoR2.Projectile;
 using UnityEngine;
+using UnityEngine.Networking;
 using Xunit;
 
 // The host's lists of fired projectiles, bullets and masters are shared, so tests run one at a time.
@@ -45,6 +46,7 @@ namespace DoomEnemies.Tests
             motor = gameObject.AddComponent<CharacterMotor>();
             gameObject.AddComponent<CharacterDirection>();
             gameObject.AddComponent<Rigidbody>();
+            gameObject.AddComponent<NetworkIdentity>();
 
             gameObject.AddComponent<ModelLocator>().modelTransform = model.transform;
             foreach ((string name, Vector3 childPosition) in new[] { ("Muzzle", muzzle), ("Spawner", spawner) })

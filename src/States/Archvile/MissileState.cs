@@ -37,7 +37,7 @@ namespace DoomEnemies.States.Archvile
             characterMotor.velocity = Vector3.zero;
             characterMotor.moveDirection = Vector3.zero;
 
-            if (fixedAge >= delay)
+            if (isAuthority && fixedAge >= delay)
             {
                 FireProjectileInfo fireProjectileInfo = new FireProjectileInfo();
                 // The flame is placed at the target's last known position. With no AI or no

@@ -92,7 +92,10 @@ namespace DoomEnemies.States.Cacodemon
             fireProjectileInfo.owner = base.gameObject;
             fireProjectileInfo.rotation = Util.QuaternionSafeLookRotation(GetAimRay().direction);
             fireProjectileInfo.projectilePrefab = prefab;
-            ProjectileManager.instance.FireProjectile(fireProjectileInfo);
+            if (isAuthority)
+            {
+                ProjectileManager.instance.FireProjectile(fireProjectileInfo);
+            }
             
             outer.SetNextStateToMain();
         }

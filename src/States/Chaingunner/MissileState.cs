@@ -38,7 +38,10 @@ namespace DoomEnemies.States.Chaingunner
             bulletAttack.maxSpread = 1f;
             bulletAttack.radius = 1f;
             bulletAttack.tracerEffectPrefab = FireBarrage.tracerEffectPrefab;
-            bulletAttack.Fire();
+            if (isAuthority)
+            {
+                bulletAttack.Fire();
+            }
 
             outer.SetNextStateToMain();
         }

@@ -30,7 +30,10 @@ namespace DoomEnemies.States.Icon
             fireProjectileInfo.rotation = Util.QuaternionSafeLookRotation(GetAimRay().direction);
             fireProjectileInfo.owner = gameObject;
             fireProjectileInfo.projectilePrefab = prefab;
-            ProjectileManager.instance.FireProjectile(fireProjectileInfo);
+            if (isAuthority)
+            {
+                ProjectileManager.instance.FireProjectile(fireProjectileInfo);
+            }
 
             outer.SetNextStateToMain();
         }

@@ -37,7 +37,10 @@ namespace DoomEnemies.States.Imp
             fireProjectileInfo.owner = base.gameObject;
             fireProjectileInfo.rotation = Util.QuaternionSafeLookRotation(GetAimRay().direction);
             fireProjectileInfo.projectilePrefab = prefab;
-            ProjectileManager.instance.FireProjectile(fireProjectileInfo);
+            if (isAuthority)
+            {
+                ProjectileManager.instance.FireProjectile(fireProjectileInfo);
+            }
 
             outer.SetNextStateToMain();
         }

@@ -42,7 +42,10 @@ namespace DoomEnemies.States.Spider
             bulletAttack.radius = 1f;
             bulletAttack.bulletCount = 3u;
             bulletAttack.tracerEffectPrefab = FireBarrage.tracerEffectPrefab;
-            bulletAttack.Fire();
+            if (isAuthority)
+            {
+                bulletAttack.Fire();
+            }
 
             // Returning to the main state right away means only one volley is fired per entry.
             outer.SetNextStateToMain();
